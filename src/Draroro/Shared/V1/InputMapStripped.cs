@@ -166,7 +166,7 @@ namespace Google.Draroro.Shared.V1 {
     /// Unspecified is treated as absent. It is not serialized, it does not change the hash, and
     /// MergeFrom never copies it over an existing value.
     /// </summary>
-    private global::Google.Draroro.Shared.V1.ScreenAspectRatio aspectRatio_ = global::Google.Draroro.Shared.V1.ScreenAspectRatio.RatioUnspecified;
+    private global::Google.Draroro.Shared.V1.ScreenAspectRatio aspectRatio_ = global::Google.Draroro.Shared.V1.ScreenAspectRatio.Unspecified;
     /// <summary>
     /// Screen aspect ratio on which input map should be applied.
     /// </summary>
@@ -180,7 +180,7 @@ namespace Google.Draroro.Shared.V1 {
 
     /// <summary>Field number for the "keyboard_layout" field.</summary>
     public const int KeyboardLayoutFieldNumber = 7;
-    private global::Google.Draroro.Shared.V1.KeyboardLayout keyboardLayout_ = global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnspecified;
+    private global::Google.Draroro.Shared.V1.KeyboardLayout keyboardLayout_ = global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnknown;
     /// <summary>
     /// Keyboard layout on which input map should be applied.
     /// </summary>
@@ -231,8 +231,8 @@ namespace Google.Draroro.Shared.V1 {
       if (HasInputRemappingOption) hash ^= InputRemappingOption.GetHashCode();
       hash ^= reservedControls_.GetHashCode();
       if (inputMapId_ != null) hash ^= InputMapId.GetHashCode();
-      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.RatioUnspecified) hash ^= AspectRatio.GetHashCode();
-      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnspecified) hash ^= KeyboardLayout.GetHashCode();
+      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.Unspecified) hash ^= AspectRatio.GetHashCode();
+      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnknown) hash ^= KeyboardLayout.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -268,11 +268,11 @@ namespace Google.Draroro.Shared.V1 {
         output.WriteRawTag(42);
         output.WriteMessage(InputMapId);
       }
-      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.RatioUnspecified) {
+      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) AspectRatio);
       }
-      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnspecified) {
+      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnknown) {
         output.WriteRawTag(56);
         output.WriteEnum((int) KeyboardLayout);
       }
@@ -299,10 +299,10 @@ namespace Google.Draroro.Shared.V1 {
       if (inputMapId_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(InputMapId);
       }
-      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.RatioUnspecified) {
+      if (AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AspectRatio);
       }
-      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnspecified) {
+      if (KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) KeyboardLayout);
       }
       if (_unknownFields != null) {
@@ -339,10 +339,10 @@ namespace Google.Draroro.Shared.V1 {
       }
       // An Unspecified value in other cannot reset an aspect ratio already set here. To return to
       // Unspecified, assign the property directly.
-      if (other.AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.RatioUnspecified) {
+      if (other.AspectRatio != global::Google.Draroro.Shared.V1.ScreenAspectRatio.Unspecified) {
         AspectRatio = other.AspectRatio;
       }
-      if (other.KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnspecified) {
+      if (other.KeyboardLayout != global::Google.Draroro.Shared.V1.KeyboardLayout.LayoutUnknown) {
         KeyboardLayout = other.KeyboardLayout;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
