@@ -31,7 +31,16 @@ public static class Program
             Console.Error.WriteLine($"unknown message type: {args[0]}");
             return 1;
         }
-        var message = new JsonParser(JsonParser.Settings.Default.WithTypeRegistry(registry)).Parse(File.ReadAllText(args[1]), type);
+        IMessage message;
+        try
+        {
+            message = new JsonParser(JsonParser.Settings.Default.WithTypeRegistry(registry)).Parse(File.ReadAllText(args[1]), type);
+        }
+        catch (IOException e) // a missing file, or JSON that isn't valid for the type
+        {
+            Console.Error.WriteLine(e.Message);
+            return 1;
+        }
         var bytes = message.ToByteArray();
         var parsed = type.Parser.ParseFrom(bytes);
         Console.WriteLine($"{type.FullName}: {bytes.Length} bytes");

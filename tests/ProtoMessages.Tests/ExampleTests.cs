@@ -38,5 +38,10 @@ public class ExampleTests
         Assert.StartsWith("Test(play.gateway.adapter.battlestar.v1.TestRequest) returns play.gateway.adapter.battlestar.v1.TestResponse", output);
 
         Assert.Equal(1, Run("hpe.shared.v1.NoSuchMessage", file).Code);
+        Assert.Equal(1, Run("hpe.shared.v1.InputMap", Path.Combine("examples", "no_such_file.json")).Code);
+        var invalid = Path.GetTempFileName();
+        File.WriteAllText(invalid, "{\"noSuchField\": 1}");
+        Assert.Equal(1, Run("hpe.shared.v1.InputMap", invalid).Code);
+        File.Delete(invalid);
     }
 }
